@@ -11,7 +11,7 @@ class Tests
 		ISSTPlus plus = Host.Plus;
 		plus.InitPlus(new GBC());
 		plus.ShowPlus();
-		__listen__readSmtcp client = new __listen__readSmtcp();
+		SmTcpClient client = new SmTcpClient();
 		bool got = false;
 		SmTcpOnConnectionEventHander handler = (l, r, c, id) => got = l.Port == 21 && r.Port == 80 && c == client && id == 7;
 		handler(new TcpStruct { Port = 21 }, new TcpStruct { Port = 80 }, client, 7);

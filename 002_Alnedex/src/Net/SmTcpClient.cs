@@ -3,7 +3,7 @@ namespace Alnedex.Net
     /// <summary>
     /// The connected client.
     /// </summary>
-    public class __listen__readSmtcp : System.Net.Sockets.TcpClient
+    public class SmTcpClient : System.Net.Sockets.TcpClient
     {
     }
 }
