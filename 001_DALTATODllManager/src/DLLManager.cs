@@ -39,7 +39,7 @@ namespace DALTATO.DllManager
 
 		public void ShowPlus()
 		{
-			new DALTATO.DLLManager.PlusWindow(_g);
+			new PlusWindow(_g);
 		}
 
 		public bool RemovePlus()

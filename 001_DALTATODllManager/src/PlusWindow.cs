@@ -1,7 +1,7 @@
 using System.Windows.Forms;
 using DALTATO.Common;
 
-namespace DALTATO.DLLManager
+namespace DALTATO.DllManager
 {
 	public class PlusWindow : Form
 	{
