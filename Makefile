@@ -1,8 +1,8 @@
 all:
 	mkdir -p bin
-	mcs -t:library -out:bin/Alnedex.dll -recurse:'002_Alnedex/*.cs'
+	mcs -t:library -out:bin/Alnedex.dll -recurse:'Alnedex/*.cs'
 	mcs -r:System.Windows.Forms -out:bin/Host.exe stubs/Host.cs
-	mcs -t:library -r:bin/Host.exe,System.Windows.Forms -out:bin/DLLManager.dll 001_DALTATODllManager/src/*.cs
+	mcs -t:library -r:bin/Host.exe,System.Windows.Forms -out:bin/DLLManager.dll DALTATO/DllManager/*.cs
 
 test: all
 	mcs -r:bin/Host.exe,bin/Alnedex.dll,System.Windows.Forms -out:bin/Tests.exe tests/Tests.cs
